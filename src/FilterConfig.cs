@@ -1,0 +1,17 @@
+using System.Web;
+using System.Web.Mvc;
+
+namespace FakeElasticSearch.WebApi
+{
+    public class FilterConfig
+    {
+        /// <summary>
+        /// Only MVC's global filter collection is touched here, and Application_Start never calls
+        /// this method, so the filter is not registered at startup.
+        /// </summary>
+        public static void RegisterGlobalFilters(GlobalFilterCollection filters)
+        {
+            filters.Add(new HandleErrorAttribute());
+        }
+    }
+}

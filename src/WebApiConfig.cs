@@ -1,0 +1,26 @@
+using System.Linq;
+using System.Web.Http;
+
+namespace FakeElasticSearch.WebApi
+{
+    public static class WebApiConfig
+    {
+        public static void Register(HttpConfiguration config)
+        {
+            // Web API routes
+            config.MapHttpAttributeRoutes();
+
+            config.Routes.MapHttpRoute(
+                name: "DefaultApi",
+                routeTemplate: "api/{controller}/{id}",
+                defaults: new { id = RouteParameter.Optional }
+            );
+
+            // Removing application/xml from the XML formatter leaves the JSON formatter to answer
+            // clients that ask for XML by that type.
+            var jsonFormatter = config.Formatters.XmlFormatter;
+            var jsonFormatterMediaType = jsonFormatter.SupportedMediaTypes.FirstOrDefault(t => t.MediaType == "application/xml");
+            jsonFormatter.SupportedMediaTypes.Remove(jsonFormatterMediaType);
+        }
+    }
+}
