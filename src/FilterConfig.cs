@@ -6,8 +6,8 @@ namespace FakeElasticSearch.WebApi
     public class FilterConfig
     {
         /// <summary>
-        /// Only MVC's global filter collection is touched here, and Application_Start never calls
-        /// this method, so the filter is not registered at startup.
+        /// Only MVC's global filter collection is touched here; Application_Start calls this method
+        /// so the filter is registered at startup.
         /// </summary>
         public static void RegisterGlobalFilters(GlobalFilterCollection filters)
         {

@@ -1,4 +1,5 @@
 using System.Web.Http;
+using System.Web.Mvc;
 
 namespace FakeElasticSearch.WebApi
 {
@@ -6,8 +7,9 @@ namespace FakeElasticSearch.WebApi
     {
         protected void Application_Start()
         {
-            // Runs once per application domain; only the Web API configuration is applied.
+            // Runs once per application domain; applies the Web API configuration and MVC's global filters.
             GlobalConfiguration.Configure(WebApiConfig.Register);
+            FilterConfig.RegisterGlobalFilters(GlobalFilters.Filters);
         }
     }
 }
