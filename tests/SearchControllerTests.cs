@@ -27,6 +27,14 @@ namespace FakeElasticSearch.WebApi.Tests
         }
 
         [Fact]
+        public async Task GetWithNoIdAnswersAnEmptyArray()
+        {
+            var response = await Client().GetAsync("api/search");
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            Assert.Equal("[]", await response.Content.ReadAsStringAsync());
+        }
+
+        [Fact]
         public async Task PostAnswersAnEmpty200()
         {
             var response = await Client().PostAsync("api/search", new StringContent(""));

@@ -12,7 +12,7 @@ namespace FakeElasticSearch.WebApi.Controllers
         /// With no id in the URL, id binds as null and no hit matches.
         /// </summary>
         [HttpGet]
-        public IHttpActionResult Get(string id)
+        public IHttpActionResult Get(string id = null)
         {
             var search = new ElasticSearchPresenter();
             var results = search.GetSearch();
