@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Web.Http;
 using System.Web.Mvc;
 using Xunit;
