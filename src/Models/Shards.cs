@@ -12,11 +12,11 @@ namespace FakeElasticSearch.WebApi.Models
             set { _total = value; }
         }
 
-        private int _successfull;
+        private int _successful;
         public int successful 
         { 
-            get { return _successfull;}
-            set { _successfull = value; }
+            get { return _successful;}
+            set { _successful = value; }
         }
 
         private int _failed;
