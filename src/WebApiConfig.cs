@@ -18,9 +18,9 @@ namespace FakeElasticSearch.WebApi
 
             // Removing application/xml from the XML formatter leaves the JSON formatter to answer
             // clients that ask for XML by that type.
-            var jsonFormatter = config.Formatters.XmlFormatter;
-            var jsonFormatterMediaType = jsonFormatter.SupportedMediaTypes.FirstOrDefault(t => t.MediaType == "application/xml");
-            jsonFormatter.SupportedMediaTypes.Remove(jsonFormatterMediaType);
+            var xmlFormatter = config.Formatters.XmlFormatter;
+            var applicationXml = xmlFormatter.SupportedMediaTypes.FirstOrDefault(t => t.MediaType == "application/xml");
+            xmlFormatter.SupportedMediaTypes.Remove(applicationXml);
         }
     }
 }
