@@ -14,8 +14,8 @@ namespace FakeElasticSearch.WebApi.Controllers
         [HttpGet]
         public IHttpActionResult Get(string id = null)
         {
-            var search = new ElasticSearchPresenter();
-            var results = search.GetSearch();
+            var presenter = new ElasticSearchPresenter();
+            var results = presenter.GetSearch();
             // Matching is exact and case-sensitive; an id that matches nothing returns an empty
             // array, and the total and shard fields are not part of the response.
             return Ok(results.Hits.Hit.Where((x)=>x._customerId == id));
